@@ -74,7 +74,7 @@ internal static class MessageFormats {
 }
 
 ///=====================================================================================================================
-internal sealed class ToolboxMainForm : Form {
+internal sealed partial class ToolboxMainForm : Form {
    private const string UserConfigFileName = "user.config";
    /// <summary>
    /// Two parent steps joined by a backslash. Appended to a folder path, it climbs two levels, e.g.
